@@ -56,7 +56,7 @@ namespace FInfo
             {
                 using (var client = new WebClient())
                 {
-                    using (client.OpenRead("http://www.weebly.com/"))
+                    using (client.OpenRead(Properties.Settings.Default.OnlineCheckUrl))
                         return true;
                 }
             }
@@ -73,7 +73,7 @@ namespace FInfo
                 {
                     using (WebClient client = new WebClient())
                     {
-                        Uri uri = new Uri("https://updates.example/files/fileinfo-stable.txt");
+                        Uri uri = new Uri(Properties.Settings.Default.UpdateUrl);
                         string lastest_ver = client.DownloadString(uri);
                         // Exact string equality skips parsing; at startup an equal version falls
                         // through to the loop, which finds no difference and shows nothing.
