@@ -67,9 +67,9 @@ namespace FInfo
                 // Progress 1 suspends the text box layout; 0 appends text; 2 would resume layout
                 // but is never reported here.
                 ReportProgress(1);
-                // Counts all items, not just selected ones, so with a partial selection a blank
-                // line is also added after the last file.
-                int listbox1_items_count = listBox1.Items.Count;
+                // Counts the selected items, so the separator goes between files and not after
+                // the last one.
+                int listbox1_items_count = listBox1.SelectedItems.Count;
                 foreach (string file in listBox1.SelectedItems)
                 {
                     if (this.name)
@@ -89,8 +89,8 @@ namespace FInfo
                         string dt = new FileInfo(file).LastWriteTime.ToString(); ReportProgress(0, "M. date: ".PadRight(11) + dt);
                         ReportProgress(0, Environment.NewLine);
                     }
-                    // The extension check is case-sensitive, so ".EXE" files show no version.
-                    if (this.ext && Path.GetExtension(file) == ".exe")
+                    // The extension check ignores case, so ".EXE" files show their version too.
+                    if (this.ext && Path.GetExtension(file).Equals(".exe", StringComparison.OrdinalIgnoreCase))
                     {
                         string ver = FileVersionInfo.GetVersionInfo(file).ProductVersion; ReportProgress(0, "Version: ".PadRight(11) + ver);
                         ReportProgress(0, Environment.NewLine);

@@ -83,8 +83,8 @@ namespace FInfo
                         string dt = new FileInfo(file).LastWriteTime.ToString(); ReportProgress(0, "M. date: ".PadRight(11) + dt);
                         ReportProgress(0, Environment.NewLine);
                     }
-                    // The comparison is case-sensitive, so ".EXE" files show no version.
-                    if (this.ext && Path.GetExtension(file) == ".exe")
+                    // The comparison ignores case, so ".EXE" files show their version too.
+                    if (this.ext && Path.GetExtension(file).Equals(".exe", StringComparison.OrdinalIgnoreCase))
                     {
                         string ver = FileVersionInfo.GetVersionInfo(file).ProductVersion; ReportProgress(0, "Version: ".PadRight(11) + ver);
                         ReportProgress(0, Environment.NewLine);

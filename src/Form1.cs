@@ -388,7 +388,7 @@ namespace FInfo
                     // and spaces leaves only the hash values to recase.
                     if (!(item.StartsWith("Name:") || item.StartsWith("File size:") || item.StartsWith("M. date:") || item.StartsWith("Version:")))
                     {
-                        foreach (var item2 in item.Split(new string[] { "CRC32", "MD5", "SHA-1", "SHA-256", "SHA-512", " " }, StringSplitOptions.RemoveEmptyEntries))
+                        foreach (var item2 in item.Split(new string[] { "CRC32", "MD5", "SHA-1", "SHA-256", "SHA-384", "SHA-512", " " }, StringSplitOptions.RemoveEmptyEntries))
                         {
                             string text = "";
                             if (uppercase_cb.Checked)
