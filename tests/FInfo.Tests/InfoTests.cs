@@ -30,9 +30,10 @@ namespace FInfo.Tests
         {
             var dir = Ui.Folder("a.txt", "inner/b.txt", "inner/sub/c.txt");
             var file = Ui.Folder("top.txt");
+            Properties.Settings.Default.IncludeSubfolders = true;
             var form = Ui.Start(Path.Combine(file, "top.txt"), Path.Combine(dir, "inner"), Path.Combine(dir, "missing"));
             Assert.Equal("File Info 1.0", form.Text);
-            Assert.Equal(new[] { Path.Combine(file, "top.txt"), Path.Combine(dir, "inner", "b.txt") }, Ui.List(form).Items.Cast<string>());
+            Assert.Equal(new[] { Path.Combine(file, "top.txt"), Path.Combine(dir, "inner", "b.txt"), Path.Combine(dir, "inner", "sub", "c.txt") }, Ui.List(form).Items.Cast<string>());
             var results = Ui.Results(form);
             Assert.Contains("Name:      top.txt" + Environment.NewLine + "File size: 7B" + Environment.NewLine + "M. date:   ", results);
             Assert.Contains("Name:      b.txt", results);
@@ -98,6 +99,15 @@ namespace FInfo.Tests
             Ui.Tick(form, "extToolStripMenuItem", true);
             Ui.Click(form, "findAllB");
             Assert.Contains("Version:   1.0.0", Ui.Results(form));
+        }
+
+        [Fact]
+        public void SizesAreTruncatedToTwoDecimalsInTheirUnit()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            var info = new FindInfoAll(null, null, null, true, false, true, true, false, false, false, false, false, false);
+            Assert.Equal(new[] { "1023B", "1.5KB", "1023.99KB", "1023.99MB", "5GB" },
+                new long[] { 1023, 1536, 1048575, 1073741823, 5368709120 }.Select(info.Size));
         }
     }
 }
