@@ -69,12 +69,12 @@ namespace FInfo.Tests
                 Click(form, name);
         }
 
-        public static void Until(Func<bool> done, params string[] said)
+        public static void Until(Func<bool> done, Func<string> why = null)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
             {
-                Assert.True(watch.Elapsed.TotalSeconds < Seconds, "timed out: " + string.Join(" | ", said));
+                Assert.True(watch.Elapsed.TotalSeconds < Seconds, "timed out " + (why == null ? "" : why()));
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
@@ -120,7 +120,7 @@ namespace FInfo.Tests
             try
             {
                 act();
-                Until(() => said.Count == answers.Length && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), said.ToArray());
+                Until(() => said.Count == answers.Length && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), () => string.Join(" | ", said));
             }
             finally
             {
