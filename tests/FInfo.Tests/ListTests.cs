@@ -121,9 +121,12 @@ namespace FInfo.Tests
             Clipboard.Clear();
             Ui.Click(form, "copyAllToolStripMenuItem1");
             Assert.Equal(results, Clipboard.GetText());
+            var box = Ui.Get<RichTextBox>(form, "richTextBox1");
+            box.Select(results.IndexOf("b.txt"), 5);
+            Ui.Click(form, "CopyB");
+            Assert.Equal("b.txt", Clipboard.GetText());
             Ui.List(form).SetSelected(1, true);
             typeof(Form1).GetMethod("listBox1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Ui.List(form), EventArgs.Empty });
-            var box = Ui.Get<RichTextBox>(form, "richTextBox1");
             box.Select(results.IndexOf("b.txt"), 5);
             Assert.Equal(System.Drawing.Color.Blue, box.SelectionColor);
             box.Select(results.IndexOf("a.txt"), 5);
