@@ -100,7 +100,9 @@ namespace FInfo
                             {
                                 if (int.Parse(latest[i]) > int.Parse(current[i]))
                                 {
-                                    new CheckForUpdateForm(lastest_ver).ShowDialog();
+                                    // The form is shown from ProgressChanged, on the thread
+                                    // that started the check.
+                                    ReportProgress(0, lastest_ver);
                                     break;
                                 }
                                 else if (int.Parse(latest[i]) < int.Parse(current[i]))
@@ -127,12 +129,12 @@ namespace FInfo
             {
                 Error.Log(ex, "Failed to check for update");
                 // Any failure opens the update form with "N/A" in place of a version.
-                new CheckForUpdateForm("N/A").ShowDialog();
+                ReportProgress(0, "N/A");
             }
         }
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-
+            new CheckForUpdateForm((string)e.UserState).ShowDialog();
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,8 +62,11 @@ namespace FInfo.Tests
             Properties.Settings.Default["UpdateUrl"] = "https://updates.example/files/fileinfo-stable.txt";
         }
 
+        static Thread shownOn;
+
         static string Shown(Form f)
         {
+            shownOn = Thread.CurrentThread;
             var text = Ui.Get<Label>(f, "latestL").Text;
             f.Close();
             return text;
@@ -78,12 +82,14 @@ namespace FInfo.Tests
             Properties.Settings.Default["UpdateUrl"] = url + "files/fileinfo-stable.txt";
             Ui.Answering(check, f => latest = Shown(f));
             Assert.Equal("Available version: 1.1.0.0", latest);
+            Assert.Same(Thread.CurrentThread, shownOn);
             Properties.Settings.Default["UpdateUrl"] = url + "same.txt";
             Assert.Equal(new[] { "No update available" }, Ui.Answering(check, Ui.Close));
             Properties.Settings.Default["UpdateUrl"] = url + "bad.txt";
             var said = Ui.Answering(check, Ui.Close, f => latest = Shown(f));
             Assert.StartsWith("Failed to check for update", said[0]);
             Assert.Equal("Available version: N/A", latest);
+            Assert.Same(Thread.CurrentThread, shownOn);
             server.Kill();
             server.WaitForExit();
             Assert.Equal(new[] { "Can't check for updates.\nYour device is offline." }, Ui.Answering(check, Ui.Close));
