@@ -97,9 +97,9 @@ namespace FInfo
                     }
                     if (this.crc32)
                     {
-                        // CRC32 reads the whole file into memory, unlike the other hashes, which
-                        // take the path.
-                        ReportProgress(0, "CRC32: ".PadRight(11) + new Hashes(uppercase_cb).GetCrc32(File.ReadAllBytes(file)));
+                        // CRC32, like the other hashes, takes the path and reads the file as a
+                        // stream.
+                        ReportProgress(0, "CRC32: ".PadRight(11) + new Hashes(uppercase_cb).GetCrc32(file));
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.md5)

@@ -91,9 +91,9 @@ namespace FInfo
                     }
                     if (this.crc32)
                     {
-                        // CRC32 loads the whole file into memory; the other hashes are given the
-                        // path.
-                        ReportProgress(0, "CRC32: ".PadRight(11) + new Hashes(uppercase_cb).GetCrc32(File.ReadAllBytes(file)));
+                        // CRC32 is given the path like the other hashes and reads the file as a
+                        // stream.
+                        ReportProgress(0, "CRC32: ".PadRight(11) + new Hashes(uppercase_cb).GetCrc32(file));
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.md5)

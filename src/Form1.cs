@@ -471,10 +471,9 @@ namespace FInfo
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             break;
                         case "CRC32":
-                            // CRC32 is computed from the whole file read into memory, unlike the
-                            // other hashes, which take the path.
-                            byte[] contents = File.ReadAllBytes(file);
-                            if (new Hashes(uppercase_cb).GetCrc32(contents).ToLower() == md5S)
+                            // CRC32, like the other hashes, takes the path and reads the file as
+                            // a stream.
+                            if (new Hashes(uppercase_cb).GetCrc32(file).ToLower() == md5S)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);

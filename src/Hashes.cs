@@ -16,9 +16,12 @@ namespace FInfo
         {
             this.uppercase_cb = uppercase_cb;
         }
-        public string GetCrc32(byte[] contents)
+        public string GetCrc32(string path)
         {
-            return Case(Crc32.HashToUInt32(contents).ToString("x8"));
+            Crc32 crc32 = new Crc32();
+            using (FileStream stream = File.OpenRead(path))
+                crc32.Append(stream);
+            return Case(crc32.GetCurrentHashAsUInt32().ToString("x8"));
         }
         public string GetMD5(string path)
         {
@@ -41,7 +44,7 @@ namespace FInfo
             return GetHash(SHA512.Create(), path);
         }
         /// <summary>
-        /// Reads the file as a stream, so it is never held in memory whole.
+        /// Reads the file as a stream, so it is never held in memory whole; GetCrc32 does the same.
         /// </summary>
         string GetHash(HashAlgorithm algorithm, string path)
         {

@@ -73,6 +73,26 @@ namespace FInfo.Tests
         }
 
         [Fact]
+        public void FindAllAndFindInfoGiveTheCrc32OfAFileOver2GB()
+        {
+            var file = Ui.Big();
+            try
+            {
+                var form = StartWithHashes(false, file);
+                Ui.Tick(form, "cRC32ToolStripMenuItem1", true);
+                Ui.Click(form, "findAllB");
+                Assert.Contains("CRC32:     4dbdf21c", Ui.Results(form));
+                Ui.List(form).SetSelected(0, true);
+                Ui.Click(form, "findInfoB");
+                Assert.Contains("CRC32:     4dbdf21c", Ui.Results(form));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void UpperCaseSwitchesOnlyTheHashValues()
         {
             var dir = Ui.Folder();

@@ -16,7 +16,7 @@ namespace FInfo.Tests
     /// </summary>
     static class Ui
     {
-        const int Seconds = 30;
+        const int Seconds = 120;
 
         public static Form1 Start(params string[] args)
         {
@@ -162,6 +162,18 @@ namespace FInfo.Tests
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
                 Click(dialog, "openSaveButton");
             };
+        }
+
+        /// <summary>
+        /// A sparse file of 2 GiB of zeros, one byte past what a byte array holds; its CRC32 is
+        /// 4dbdf21c.
+        /// </summary>
+        public static string Big()
+        {
+            var file = Path.Combine(Folder(), "big.bin");
+            using (var stream = File.Create(file))
+                stream.SetLength(1L << 31);
+            return file;
         }
 
         public static string Folder(params string[] files)

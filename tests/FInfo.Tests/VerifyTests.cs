@@ -23,5 +23,22 @@ namespace FInfo.Tests
             Assert.Equal("CRC32 is correct", Ui.Answering(() => Ui.Click(form, "cRC32ToolStripMenuItem"), Ui.Type("352441C2"), Ui.Close)[1]);
             Assert.Single(Ui.Answering(() => Ui.Click(form, "mD5ToolStripMenuItem"), f => Ui.Click(f, "cancelB")));
         }
+
+        [Fact]
+        public void VerifyByCrc32ReadsAFileOver2GB()
+        {
+            var file = Ui.Big();
+            try
+            {
+                var form = Ui.Start();
+                Ui.List(form).Items.Add(file);
+                Ui.List(form).SetSelected(0, true);
+                Assert.Equal("CRC32 is correct", Ui.Answering(() => Ui.Click(form, "cRC32ToolStripMenuItem"), Ui.Type("4DBDF21C"), Ui.Close)[1]);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
