@@ -64,8 +64,8 @@ namespace FInfo
             try
             {
                 this.builder = new StringBuilder();
-                // Progress 1 suspends the text box layout; 0 appends text; 2 would resume layout
-                // but is never reported here.
+                // Progress 1 suspends the text box layout; 0 appends text; 2, reported once the
+                // loop ends or fails, resumes it.
                 ReportProgress(1);
                 // Counts the selected items, so the separator goes between files and not after
                 // the last one.
@@ -138,6 +138,7 @@ namespace FInfo
                 // completion.
                 Error.Log(ex, "Failed before getting file(s) info");
             }
+            ReportProgress(2);
         }
         /// <summary>
         /// Truncates to two decimals rather than rounding: 1536 bytes gives "1.5KB", 1048575 gives

@@ -58,8 +58,8 @@ namespace FInfo
             try
             {
                 this.builder = new StringBuilder();
-                // Progress 1 suspends the text box layout; 0 appends text; 2 is never reported
-                // here.
+                // Progress 1 suspends the text box layout; 0 appends text; 2, reported once the
+                // loop ends or fails, resumes it.
                 ReportProgress(1);
                 // The count starts at the total item count, so the separator goes between files
                 // and not after the last one.
@@ -131,6 +131,7 @@ namespace FInfo
                 // still shown.
                 Error.Log(ex, "Failed before getting file(s) info");
             }
+            ReportProgress(2);
         }
         /// <summary>
         /// Two decimals, truncated: 1536 gives "1.5KB" and 1073741823 gives "1023.99MB"; the
