@@ -121,46 +121,45 @@ namespace FInfo
         }
 
 
-        public string size(long folder_size_In_Bytes)
+        public string size(long sizeInBytes)
         {
             string t = string.Empty;
             // Thresholds are powers of 1024: 1024, 1048576 (1024²) and 1073741824 (1024³).
             // Anything at or above the last is shown in GB, for example 5368709120 bytes as "5GB".
             // Negative input falls into the "B" branch.
-            if (folder_size_In_Bytes < 1024)
+            if (sizeInBytes < 1024)
             {
-                t = folder_size_In_Bytes.ToString() + "B";
+                t = sizeInBytes.ToString() + "B";
             }
-            else if (folder_size_In_Bytes >= 1024 && folder_size_In_Bytes < 1048576)
+            else if (sizeInBytes >= 1024 && sizeInBytes < 1048576)
             {
                 // Truncates to two decimals rather than rounding. 1048575 bytes gives 1023.999…
                 // KB, shown as "1023.99KB". 1536 bytes gives "1.5KB". The decimal separator
                 // follows the current culture.
-                t = (Math.Truncate(folder_size_In_Bytes / 1024.0 * 100.0) / 100.0).ToString() + "KB";
+                t = (Math.Truncate(sizeInBytes / 1024.0 * 100.0) / 100.0).ToString() + "KB";
             }
-            else if (folder_size_In_Bytes >= 1048576 && folder_size_In_Bytes < 1073741824)
+            else if (sizeInBytes >= 1048576 && sizeInBytes < 1073741824)
             {
-                t = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 * 100.0) / 100.0).ToString() + "MB";
+                t = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 * 100.0) / 100.0).ToString() + "MB";
             }
             else
             {
-                var size = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 / 1024.0 * 100.0) / 100.0).ToString();
-                t = size + "GB";
+                t = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 / 1024.0 * 100.0) / 100.0).ToString() + "GB";
             }
             return t;
         }
 
         private void filesB_Click(object sender, EventArgs e)
         {
-            using (var folderBrowserDialog = new OpenFileDialog())
+            using (var openFileDialog = new OpenFileDialog())
             {
-                folderBrowserDialog.Multiselect = true;
-                folderBrowserDialog.Title = "Select file(s)";
-                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                openFileDialog.Multiselect = true;
+                openFileDialog.Title = "Select file(s)";
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // OpenFileDialog only returns existing files, so no existence check is needed
                     // here.
-                    foreach (string file in folderBrowserDialog.FileNames)
+                    foreach (string file in openFileDialog.FileNames)
                         listBox1.Items.Add(file);
                     CheckButtons();
                     findAll();
@@ -332,10 +331,9 @@ namespace FInfo
                 // processed.
                 if (includeSubFoldersB.Checked)
                 {
-                    DirectoryInfo dir2 = new DirectoryInfo(folder);
-                    foreach (DirectoryInfo dir0 in dir2.GetDirectories("*", SearchOption.TopDirectoryOnly))
+                    foreach (DirectoryInfo subfolder in dir.GetDirectories("*", SearchOption.TopDirectoryOnly))
                     {
-                        addFolder(dir0.FullName);
+                        addFolder(subfolder.FullName);
                     }
                 }
             }
@@ -381,7 +379,7 @@ namespace FInfo
         {
             using (CursorHandler handle = new CursorHandler(Cursors.WaitCursor))
             {
-                foreach (var item in richTextBox1.Lines.OfType<string>().Where(l => !l.StartsWith("Name:") || !l.StartsWith("File") || !l.StartsWith("M.") || !l.StartsWith("Version")))
+                foreach (var item in richTextBox1.Lines.Where(l => !l.StartsWith("Name:") || !l.StartsWith("File") || !l.StartsWith("M.") || !l.StartsWith("Version")))
                 {
                     // Name, size, date and version lines are left alone so file names and dates
                     // keep their case. In the remaining lines, splitting on the algorithm labels
@@ -426,7 +424,7 @@ namespace FInfo
                 {
                     // The expected value and each computed hash are lowered before comparing, so
                     // neither the user's casing nor the uppercase option affects the result.
-                    string md5S = inputD.Input.ToLower();
+                    string expectedHash = inputD.Input.ToLower();
                     // With several items selected through the toolbar, SelectedItem is the first
                     // selected one. The context menu hides Verify when more than one item is
                     // selected.
@@ -441,31 +439,31 @@ namespace FInfo
                         case "MD5":
                             // The owner is a new TopMost form so the message box shows above the
                             // main window when "On Top" is set.
-                            if (new Hashes(uppercase_cb).GetMD5(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).GetMD5(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             break;
                         case "SHA-1":
-                            if (new Hashes(uppercase_cb).Getsha1(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).Getsha1(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             break;
                         case "SHA-256":
-                            if (new Hashes(uppercase_cb).Getsha256(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).Getsha256(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             break;
                         case "SHA-512":
-                            if (new Hashes(uppercase_cb).Getsha512(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).Getsha512(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             break;
                         case "SHA-384":
-                            if (new Hashes(uppercase_cb).Getsha384(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).Getsha384(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -473,7 +471,7 @@ namespace FInfo
                         case "CRC32":
                             // CRC32, like the other hashes, takes the path and reads the file as
                             // a stream.
-                            if (new Hashes(uppercase_cb).GetCrc32(file).ToLower() == md5S)
+                            if (new Hashes(uppercase_cb).GetCrc32(file).ToLower() == expectedHash)
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " is correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             else
                                 MessageBox.Show(new Form() { TopMost = true }, hashName + " isn't correct", "File Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -622,7 +620,7 @@ namespace FInfo
         {
             // Every copy and export control is enabled only while the results contain
             // non-whitespace text.
-            CopyB.Enabled = CopyB.Enabled = copyToolStripMenuItem.Enabled = CopyB.Enabled = copyAllToolStripMenuItem1.Enabled = copyToolStripMenuItem.Enabled = copyAllToolStripMenuItem.Enabled = copyAllToolStripMenuItem1.Enabled = copyToolStripMenuItem.Enabled = copyAllToolStripMenuItem1.Enabled = copyToolStripMenuItem.Enabled = exportToTxtFileToolStripMenuItem.Enabled = exportB.Enabled = !string.IsNullOrWhiteSpace(richTextBox1.Text);
+            CopyB.Enabled = copyToolStripMenuItem.Enabled = copyAllToolStripMenuItem1.Enabled = copyAllToolStripMenuItem.Enabled = exportToTxtFileToolStripMenuItem.Enabled = exportB.Enabled = !string.IsNullOrWhiteSpace(richTextBox1.Text);
         }
 
         private void results_cm_Opening(object sender, CancelEventArgs e)
