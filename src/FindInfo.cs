@@ -74,25 +74,24 @@ namespace FInfo
                 {
                     if (this.name)
                     {
-                        // Labels are padded to 11 characters so values line up; "File size: " is
-                        // already 11, so PadRight(8) leaves it unchanged.
+                        // Labels are padded to 11 characters so values line up.
                         ReportProgress(0, "Name: ".PadRight(11) + Path.GetFileName(file));
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.size)
                     {
-                        string s = this.Size(new FileInfo(file).Length); ReportProgress(0, "File size: ".PadRight(8) + s);
+                        ReportProgress(0, "File size: ".PadRight(11) + this.Size(new FileInfo(file).Length));
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.date)
                     {
-                        string dt = new FileInfo(file).LastWriteTime.ToString(); ReportProgress(0, "M. date: ".PadRight(11) + dt);
+                        ReportProgress(0, "M. date: ".PadRight(11) + new FileInfo(file).LastWriteTime.ToString());
                         ReportProgress(0, Environment.NewLine);
                     }
                     // The extension check ignores case, so ".EXE" files show their version too.
                     if (this.ext && Path.GetExtension(file).Equals(".exe", StringComparison.OrdinalIgnoreCase))
                     {
-                        string ver = FileVersionInfo.GetVersionInfo(file).ProductVersion; ReportProgress(0, "Version: ".PadRight(11) + ver);
+                        ReportProgress(0, "Version: ".PadRight(11) + FileVersionInfo.GetVersionInfo(file).ProductVersion);
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.crc32)
@@ -144,17 +143,13 @@ namespace FInfo
         /// Truncates to two decimals rather than rounding: 1536 bytes gives "1.5KB", 1048575 gives
         /// "1023.99KB"; the number uses the current culture's decimal separator.
         /// </summary>
-        public string Size(long folder_size_In_Bytes)
+        public string Size(long sizeInBytes)
         {
             string s = string.Empty;
-            if (folder_size_In_Bytes < 1024) s = folder_size_In_Bytes.ToString() + "B";
-            else if (folder_size_In_Bytes >= 1024 && folder_size_In_Bytes < Math.Pow(1024, 2)) s = (Math.Truncate(folder_size_In_Bytes / 1024.0 * 100) / 100).ToString() + "KB";
-            else if (folder_size_In_Bytes >= Math.Pow(1024, 2) && folder_size_In_Bytes < Math.Pow(1024, 3)) s = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 * 100) / 100).ToString() + "MB";
-            else
-            {
-                string x = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 / 1024.0 * 100) / 100).ToString();
-                s = x + "GB";
-            }
+            if (sizeInBytes < 1024) s = sizeInBytes.ToString() + "B";
+            else if (sizeInBytes >= 1024 && sizeInBytes < Math.Pow(1024, 2)) s = (Math.Truncate(sizeInBytes / 1024.0 * 100) / 100).ToString() + "KB";
+            else if (sizeInBytes >= Math.Pow(1024, 2) && sizeInBytes < Math.Pow(1024, 3)) s = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 * 100) / 100).ToString() + "MB";
+            else s = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 / 1024.0 * 100) / 100).ToString() + "GB";
             return s;
         }
         /// <summary>

@@ -20,9 +20,9 @@ namespace FInfo
         {
             WorkerSupportsCancellation = false;
             WorkerReportsProgress = true;
-            DoWork += new System.ComponentModel.DoWorkEventHandler(backgroundWorker1_DoWork);
-            ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(backgroundWorker1_ProgressChanged);
-            RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(backgroundWorker1_RunWorkerCompleted);
+            DoWork += new DoWorkEventHandler(backgroundWorker1_DoWork);
+            ProgressChanged += new ProgressChangedEventHandler(backgroundWorker1_ProgressChanged);
+            RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker1_RunWorkerCompleted);
             this.listBox1 = listBox1;
             this.name = name;
             this.ext = ext;
@@ -73,20 +73,18 @@ namespace FInfo
                     }
                     if (this.size)
                     {
-                        // "File size: " is already 11 characters, so PadRight(8) adds nothing and
-                        // the value still lines up.
-                        string s = this.Size(new FileInfo(file).Length); ReportProgress(0, "File size: ".PadRight(8) + s);
+                        ReportProgress(0, "File size: ".PadRight(11) + this.Size(new FileInfo(file).Length));
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.date)
                     {
-                        string dt = new FileInfo(file).LastWriteTime.ToString(); ReportProgress(0, "M. date: ".PadRight(11) + dt);
+                        ReportProgress(0, "M. date: ".PadRight(11) + new FileInfo(file).LastWriteTime.ToString());
                         ReportProgress(0, Environment.NewLine);
                     }
                     // The comparison ignores case, so ".EXE" files show their version too.
                     if (this.ext && Path.GetExtension(file).Equals(".exe", StringComparison.OrdinalIgnoreCase))
                     {
-                        string ver = FileVersionInfo.GetVersionInfo(file).ProductVersion; ReportProgress(0, "Version: ".PadRight(11) + ver);
+                        ReportProgress(0, "Version: ".PadRight(11) + FileVersionInfo.GetVersionInfo(file).ProductVersion);
                         ReportProgress(0, Environment.NewLine);
                     }
                     if (this.crc32)
@@ -137,17 +135,13 @@ namespace FInfo
         /// Two decimals, truncated: 1536 gives "1.5KB" and 1073741823 gives "1023.99MB"; the
         /// separator follows the current culture.
         /// </summary>
-        public string Size(long folder_size_In_Bytes)
+        public string Size(long sizeInBytes)
         {
             string s = string.Empty;
-            if (folder_size_In_Bytes < 1024) s = folder_size_In_Bytes.ToString() + "B";
-            else if (folder_size_In_Bytes >= 1024 && folder_size_In_Bytes < Math.Pow(1024, 2)) s = (Math.Truncate(folder_size_In_Bytes / 1024.0 * 100) / 100).ToString() + "KB";
-            else if (folder_size_In_Bytes >= Math.Pow(1024, 2) && folder_size_In_Bytes < Math.Pow(1024, 3)) s = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 * 100) / 100).ToString() + "MB";
-            else
-            {
-                string x = (Math.Truncate(folder_size_In_Bytes / 1024.0 / 1024.0 / 1024.0 * 100) / 100).ToString();
-                s = x + "GB";
-            }
+            if (sizeInBytes < 1024) s = sizeInBytes.ToString() + "B";
+            else if (sizeInBytes >= 1024 && sizeInBytes < Math.Pow(1024, 2)) s = (Math.Truncate(sizeInBytes / 1024.0 * 100) / 100).ToString() + "KB";
+            else if (sizeInBytes >= Math.Pow(1024, 2) && sizeInBytes < Math.Pow(1024, 3)) s = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 * 100) / 100).ToString() + "MB";
+            else s = (Math.Truncate(sizeInBytes / 1024.0 / 1024.0 / 1024.0 * 100) / 100).ToString() + "GB";
             return s;
         }
         /// <summary>
