@@ -14,9 +14,9 @@ namespace FInfo
     class CheckForUpdate : BackgroundWorker
     {
         private bool OnStartUp;
-        private NotifyIcon noIcon;
+        private NotifyIcon notifyIcon;
         string CurrentVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        public CheckForUpdate(bool OnStartUp, NotifyIcon noIcon) : base()
+        public CheckForUpdate(bool OnStartUp, NotifyIcon notifyIcon) : base()
         {
             this.WorkerSupportsCancellation = false;
             this.WorkerReportsProgress = true;
@@ -24,7 +24,7 @@ namespace FInfo
             this.ProgressChanged += new ProgressChangedEventHandler(backgroundWorker1_ProgressChanged);
             this.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker1_RunWorkerCompleted);
             this.OnStartUp = OnStartUp;
-            this.noIcon = noIcon;
+            this.notifyIcon = notifyIcon;
         }
 
         protected override void OnDoWork(DoWorkEventArgs e)
@@ -74,15 +74,15 @@ namespace FInfo
                     using (WebClient client = new WebClient())
                     {
                         Uri uri = new Uri(Properties.Settings.Default.UpdateUrl);
-                        string lastest_ver = client.DownloadString(uri);
+                        string latest_ver = client.DownloadString(uri);
                         // Exact string equality skips parsing; at startup an equal version falls
                         // through to the loop, which finds no difference and shows nothing.
-                        if (lastest_ver == this.CurrentVersion && !OnStartUp)
+                        if (latest_ver == this.CurrentVersion && !OnStartUp)
                         {
                             // Prefers a tray balloon when a tray icon was supplied, otherwise a
                             // topmost message box so it is not hidden behind other windows.
-                            if (noIcon != null)
-                                noIcon.ShowBalloonTip(1000, "File Info", "No update available", ToolTipIcon.Info);
+                            if (notifyIcon != null)
+                                notifyIcon.ShowBalloonTip(1000, "File Info", "No update available", ToolTipIcon.Info);
                             else
                                 MessageBox.Show(new Form()
                                 {
@@ -92,7 +92,7 @@ namespace FInfo
                         }
                         // The remote file must hold a dotted version with at least four numeric
                         // parts; fewer parts or a non-number throws and lands in the catch below.
-                        string[] latest = lastest_ver.Split(new[] { "." }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] latest = latest_ver.Split(new[] { "." }, StringSplitOptions.RemoveEmptyEntries);
                         string[] current = this.CurrentVersion.Split(new[] { "." }, StringSplitOptions.RemoveEmptyEntries);
                         for (int i = 0; i < 4; i++)
                         {
@@ -102,15 +102,15 @@ namespace FInfo
                                 {
                                     // The form is shown from ProgressChanged, on the thread
                                     // that started the check.
-                                    ReportProgress(0, lastest_ver);
+                                    ReportProgress(0, latest_ver);
                                     break;
                                 }
                                 else if (int.Parse(latest[i]) < int.Parse(current[i]))
                                 {
                                     if (this.OnStartUp)
                                         break;
-                                    if (noIcon != null)
-                                        noIcon.ShowBalloonTip(1000, "File Info", "No update available", ToolTipIcon.Info);
+                                    if (notifyIcon != null)
+                                        notifyIcon.ShowBalloonTip(1000, "File Info", "No update available", ToolTipIcon.Info);
                                     else
                                         MessageBox.Show(new Form()
                                         {
