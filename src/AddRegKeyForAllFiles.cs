@@ -41,21 +41,21 @@ namespace FInfo
                                         // here and the key is reopened with write access before
                                         // values are set.
                                         shell.CreateSubKey("fileInfo");
-                                        using (var fileInfo1 = shell.OpenSubKey("fileInfo", true))
+                                        using (var newFileInfo = shell.OpenSubKey("fileInfo", true))
                                         {
                                             // The default value is the menu text Explorer shows
                                             // for the entry.
-                                            fileInfo1.SetValue("", "fileInfo");
-                                            fileInfo1.CreateSubKey("command");
-                                            using (var command = fileInfo1.OpenSubKey("command", true))
+                                            newFileInfo.SetValue("", "fileInfo");
+                                            newFileInfo.CreateSubKey("command");
+                                            using (var command = newFileInfo.OpenSubKey("command", true))
                                             {
                                                 // %1 is the clicked file; the executable path is
                                                 // quoted so a path with spaces stays one argument.
                                                 command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\" \"%*\"");
-                                                fileInfo1.SetValue("Icon", "\"" + Application.ExecutablePath + "\"");
+                                                newFileInfo.SetValue("Icon", "\"" + Application.ExecutablePath + "\"");
                                                 // Places the entry at the bottom of the context
                                                 // menu.
-                                                fileInfo1.SetValue("Position", "Bottom");
+                                                newFileInfo.SetValue("Position", "Bottom");
                                                 MessageBox.Show(new Form(), "Key is added successfully", "File Info");
                                             }
                                         }
@@ -77,15 +77,15 @@ namespace FInfo
                                     }
                                     else
                                     {
-                                        using (var fileInfo1 = newShell.CreateSubKey("fileInfo"))
+                                        using (var newFileInfo = newShell.CreateSubKey("fileInfo"))
                                         {
-                                            fileInfo1.SetValue("", "fileInfo");
-                                            fileInfo1.CreateSubKey("command");
-                                            using (var command = fileInfo1.OpenSubKey("command", true))
+                                            newFileInfo.SetValue("", "fileInfo");
+                                            newFileInfo.CreateSubKey("command");
+                                            using (var command = newFileInfo.OpenSubKey("command", true))
                                             {
                                                 command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\" \"%*\"");
-                                                fileInfo1.SetValue("Icon", "\"" + Application.ExecutablePath + "\"");
-                                                fileInfo1.SetValue("Position", "Bottom");
+                                                newFileInfo.SetValue("Icon", "\"" + Application.ExecutablePath + "\"");
+                                                newFileInfo.SetValue("Position", "Bottom");
                                                 MessageBox.Show(new Form(), "Key is added successfully", "File Info");
                                             }
                                         }
@@ -98,13 +98,13 @@ namespace FInfo
                     {
                         // Reached when no "*" key exists yet, so the whole chain is built and the
                         // entry is always added, never deleted.
-                        using (var key1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Classes", true))
+                        using (var classes = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Classes", true))
                         {
-                            key1.CreateSubKey("*");
-                            using (var key2 = key1.OpenSubKey("*", true))
+                            classes.CreateSubKey("*");
+                            using (var allFiles = classes.OpenSubKey("*", true))
                             {
-                                key2.CreateSubKey("shell");
-                                using (var shell = key2.OpenSubKey("shell", true))
+                                allFiles.CreateSubKey("shell");
+                                using (var shell = allFiles.OpenSubKey("shell", true))
                                 {
                                     shell.CreateSubKey("fileInfo");
                                     using (var fileInfo = shell.OpenSubKey("fileInfo", true))
