@@ -104,8 +104,7 @@ namespace FInfo
                     {
                         XmlDeclaration dec = _settingsXML.CreateXmlDeclaration("1.0", "utf-8", string.Empty);
                         _settingsXML.AppendChild(dec);
-                        XmlNode nodeRoot = null;
-                        nodeRoot = _settingsXML.CreateNode(XmlNodeType.Element, SETTINGSROOT, "");
+                        XmlNode nodeRoot = _settingsXML.CreateNode(XmlNodeType.Element, SETTINGSROOT, "");
                         _settingsXML.AppendChild(nodeRoot);
                     }
                 }
@@ -194,7 +193,7 @@ namespace FInfo
         /// </summary>
         private bool IsRoaming(SettingsProperty prop)
         { 
-            foreach (DictionaryEntry d in prop.Attributes) { if (((System.Attribute)d.Value) is SettingsManageabilityAttribute) { return true; } } return false;
+            foreach (DictionaryEntry d in prop.Attributes) { if (d.Value is SettingsManageabilityAttribute) { return true; } } return false;
         }
     }
 }
